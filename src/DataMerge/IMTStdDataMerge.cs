@@ -1,0 +1,10 @@
+using System;
+
+namespace LanteRio.DataMerge
+{
+    [Obsolete]
+    public interface IMTStdDataMerge
+    {
+        object Merge(object DestStdDataSet, object SourceStdDataSet);
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace LanteRio.Entity
+{
+    /// <summary>
+    /// SatÄ±lan miktarÄ±n sayÄ±lmasÄ±nÄ± saÄŸlayan deÄŸerler.
+    /// </summary>
+    [Serializable]
+    public enum PLUCountTypeEnum
+    {
+        NoCount,
+        Usecount
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace LanteRio.Entity
+{
+    [Serializable]
+    public enum PLUPriceTypeEnum
+    {
+        Dummy,
+        FirstPrice,
+        SecondPrice,
+        SpecialOffer,
+        GoldCardPrice,
+        SilverCardPrice
+    }
+}

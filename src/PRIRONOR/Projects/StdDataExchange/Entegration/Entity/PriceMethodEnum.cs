@@ -1,0 +1,13 @@
+using System;
+
+namespace LanteRio.Entity
+{
+    [Serializable]
+    public enum PriceMethodEnum
+    {
+        ByWeight,
+        ByCount,
+        StdPack,
+        GenMerChandise
+    }
+}

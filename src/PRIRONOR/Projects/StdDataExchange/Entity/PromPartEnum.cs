@@ -1,0 +1,17 @@
+using System;
+
+namespace LanteRio.Entity
+{
+    /// <summary>
+    /// Promosyon nin etkileyen koÅŸul ile tipini belirten deÄŸerler.
+    /// </summary>
+    [Serializable]
+    public enum PromPartEnum
+    {
+        Plu = 1,
+        SubTotal = 2,
+        Awards = 3,
+        DrawAwards = 4,
+        DiscountCard = 5
+    }
+}
