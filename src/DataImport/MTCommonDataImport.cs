@@ -2,7 +2,6 @@ using System;
 using LanteRio.Entity;
 using System.Xml.Serialization;
 using System.IO;
-using LanteRio.Constants;
 
 namespace LanteRio.DataImport
 {

@@ -8,7 +8,7 @@
  * */
 using System;
 using System.Xml.Serialization;
-using Commission.Common;
+using Commission.Common.Helps;
 
 namespace LanteRio.Entity
 {

@@ -18,7 +18,7 @@ namespace LanteRio.Entity
 
 
     [XmlRoot("MT_CMD_ALL")]
-    public class MT_CMD_ALL<T>:NorveZoCommand
+    public class MT_CMD_ALL<T> where T : NorveZoCommand
     {
         public MT_CMD_ALL()
         {

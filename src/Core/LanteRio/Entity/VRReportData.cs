@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using LanteRio.Enum;
 
 namespace LanteRio.Entity
 {

@@ -408,7 +408,7 @@ namespace LanteRio.Entity
 			}
 		}
 
-		private PLUCountTypeEnum _CountType = PLUCountTypeEnum.None;
+		private PLUCountTypeEnum _CountType = PLUCountTypeEnum.NoCount;
 		[XmlElement("COUNTTYPE")]
 		public PLUCountTypeEnum CountType
 		{
