@@ -1,10 +1,7 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Xml.Serialization;
 using LanteRio.DataInput;
 using LanteRio.DataOutput;
 using LanteRio.Entity;
@@ -39,11 +36,11 @@ namespace LanteRio.Tests
 
             string xml = null;
             Assert.Equal(0, NorveZoDataOutput.DataOutputTo(data, ref xml));
-            AssertSame(record, NorveZoDataInput.DataInputFrom<T>(xml).Items.Single(), typeof(T).Name + " (XML)", true);
+            AssertSame(record, NorveZoDataInput.DataInputFrom<T>(xml).Items.Single(), typeof(T).Name + " (XML)");
 
             string json = null;
             Assert.Equal(0, NorveZoDataOutputJson.DataOutputTo(data, ref json));
-            AssertSame(record, NorveZoDataInputJson.DataInputFrom<T>(json).Items.Single(), typeof(T).Name + " (JSON)", false);
+            AssertSame(record, NorveZoDataInputJson.DataInputFrom<T>(json).Items.Single(), typeof(T).Name + " (JSON)");
         }
 
         private static IEnumerable<PropertyInfo> Writable(Type type)
@@ -82,7 +79,7 @@ namespace LanteRio.Tests
             return Fill(type, ref next);
         }
 
-        private static void AssertSame(object expected, object actual, string path, bool xml)
+        private static void AssertSame(object expected, object actual, string path)
         {
             Type type = expected.GetType();
             if (type == typeof(string) || type.IsPrimitive || type.IsEnum || type == typeof(decimal) || type == typeof(DateTime))
@@ -90,20 +87,19 @@ namespace LanteRio.Tests
                 Assert.True(expected.Equals(actual), path + ": expected " + expected + ", got " + actual);
                 return;
             }
+            Assert.True(actual != null, path + " is null");
             if (type.IsArray)
             {
-                Assert.True(actual != null, path + " is null");
-                Assert.True(((Array)expected).Length == ((Array)actual).Length, path + " length");
-                for (int i = 0; i < ((Array)expected).Length; i++)
-                    AssertSame(((Array)expected).GetValue(i), ((Array)actual).GetValue(i), path + "[" + i + "]", xml);
+                Array expectedItems = (Array)expected;
+                Array actualItems = (Array)actual;
+                Assert.True(expectedItems.Length == actualItems.Length, path + " length");
+                for (int i = 0; i < expectedItems.Length; i++)
+                    AssertSame(expectedItems.GetValue(i), actualItems.GetValue(i), path + "[" + i + "]");
                 return;
             }
-            Assert.True(actual != null, path + " is null");
             foreach (PropertyInfo p in Writable(type))
             {
-                if (xml && p.IsDefined(typeof(XmlIgnoreAttribute)))
-                    continue;
-                AssertSame(p.GetValue(expected), p.GetValue(actual), path + "." + p.Name, xml);
+                AssertSame(p.GetValue(expected), p.GetValue(actual), path + "." + p.Name);
             }
         }
     }
