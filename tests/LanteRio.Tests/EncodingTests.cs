@@ -28,5 +28,18 @@ namespace LanteRio.Tests
             Assert.Equal("红富士苹果", NorveZoDataInput.DataInput<MT_CMD_A001>(utf8).Items.Single().PLUName.Single().TypeValue);
             Assert.Equal("红富士苹果", NorveZoDataInput.DataInput<MT_CMD_A001>(utf16).Items.Single().PLUName.Single().TypeValue);
         }
+
+        [Fact]
+        public void Utf16FilesWithAMarkAreDetectedWhateverTheirFirstCharacter()
+        {
+            Directory.CreateDirectory(Folder);
+            string little = Path.Combine(Folder, "le.xml");
+            string big = Path.Combine(Folder, "be.txt");
+            File.WriteAllText(little, "<a/>", Encoding.Unicode);
+            File.WriteAllText(big, "红", Encoding.BigEndianUnicode);
+
+            Assert.Equal(Encoding.Unicode, EncodingType.GetType(little));
+            Assert.Equal(Encoding.BigEndianUnicode, EncodingType.GetType(big));
+        }
     }
 }
