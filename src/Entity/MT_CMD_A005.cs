@@ -9,7 +9,7 @@ namespace LanteRio.Entity
     {
         public MT_CMD_A005() { }
 
-        private string _ItemNo;
+        private string _RunningText;
 
         /// <summary>
         /// 文本内容
@@ -17,8 +17,8 @@ namespace LanteRio.Entity
         [XmlElement("RUNNINGTEXT")]
         public string RunningText
         {
-            get { return _ItemNo; }
-            set { _ItemNo = value; }
+            get { return _RunningText; }
+            set { _RunningText = value; }
         }
     }
 }

@@ -125,7 +125,7 @@ namespace LanteRio.Entity
             set { _PaperType = value; }
         }
 
-        private int _Last;
+        private int _PluNo;
 
         /// <summary>
         /// 条码
@@ -133,8 +133,8 @@ namespace LanteRio.Entity
         [System.Xml.Serialization.XmlElement("PLUNO")]
         public int PluNo
         {
-            get { return _Last; }
-            set { _Last = value; }
+            get { return _PluNo; }
+            set { _PluNo = value; }
         }
 
         private int _TotalPrice;

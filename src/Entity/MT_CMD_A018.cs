@@ -54,10 +54,10 @@ namespace LanteRio.Entity
         [XmlElement("PLUNO")]
         public int PluNo
         {
-            get { return _Last; }
-            set { _Last = value; }
+            get { return _PluNo; }
+            set { _PluNo = value; }
         }
-        private int _Last;
+        private int _PluNo;
 
         /// <summary>
         /// 当日促销总金额
