@@ -37,10 +37,10 @@ namespace LanteRio
                 Directory.CreateDirectory(directory);
             }
                         
-            DataContractJsonSerializer srializer = new DataContractJsonSerializer(data.GetType());
+            DataContractJsonSerializer serializer = new DataContractJsonSerializer(data.GetType());
             using (MemoryStream ms = new MemoryStream())
             {
-                srializer.WriteObject(ms, data);
+                serializer.WriteObject(ms, data);
                 string strData = Encoding.UTF8.GetString(ms.ToArray());
                 using (StreamWriter sw = new StreamWriter(filename, false, Encoding.UTF8))
                 {
@@ -65,13 +65,13 @@ namespace LanteRio
                 return -1;
             }
             int ret_num = 0;
-            DataContractJsonSerializer srializer = new DataContractJsonSerializer(data.GetType());
+            DataContractJsonSerializer serializer = new DataContractJsonSerializer(data.GetType());
 
 
             using (MemoryStream ms = new MemoryStream())
             {
 
-                srializer.WriteObject(ms, data);
+                serializer.WriteObject(ms, data);
                 strData = Encoding.UTF8.GetString(ms.ToArray());
 
             }

@@ -81,10 +81,10 @@ namespace LanteRio
             XmlSerializer mySerializer = new XmlSerializer(typeof(T));
             Encoding encode = EncodingType.GetType(fileName);
 
-            using (StreamReader sw = new StreamReader(fileName, encode))
+            using (StreamReader sr = new StreamReader(fileName, encode))
             {
-                obj = (T)mySerializer.Deserialize(sw);
-                sw.Close();
+                obj = (T)mySerializer.Deserialize(sr);
+                sr.Close();
             }
             return obj;
         }

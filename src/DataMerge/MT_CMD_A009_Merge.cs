@@ -34,7 +34,7 @@ namespace LanteRio.DataMerge
                     return DestSet;
 
                 MT_CMD_A009[] Dest = DestSet.Items;
-                MT_CMD_A009[] Sour = SourceSet.Items;
+                MT_CMD_A009[] Source = SourceSet.Items;
 
                 Dictionary<int, MT_CMD_A009> temp = new Dictionary<int, MT_CMD_A009>();
                 foreach (var SpecialInfo in Dest)
@@ -42,7 +42,7 @@ namespace LanteRio.DataMerge
                     if (!temp.ContainsKey(SpecialInfo.SpecialNo))
                         temp.Add(SpecialInfo.SpecialNo, SpecialInfo);
                 }
-                foreach (var SpecialInfo in Sour)
+                foreach (var SpecialInfo in Source)
                 {
                     if (!temp.ContainsKey(SpecialInfo.SpecialNo))
                         temp.Add(SpecialInfo.SpecialNo, SpecialInfo);
