@@ -47,7 +47,7 @@ namespace LanteRio
 
             for (int i = 0; i < data.Length; i++)
             {
-                byte curByte = (byte)data[i];
+                byte curByte = data[i];
                 if (charByteCounter == 1)
                 {
                     if (curByte >= 0x80)

@@ -41,7 +41,7 @@ namespace LanteRio.DataMerge
                 DestData.Items = TempList.ToArray();
                 return DestData;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
