@@ -3,7 +3,7 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// OlasÄ± etiket yerleÅŸimi deÄŸerleri
+    /// Olası etiket yerleşimi değerleri
     /// </summary>
 
     [Serializable]

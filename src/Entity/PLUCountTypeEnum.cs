@@ -3,7 +3,7 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// SatÄ±lan miktarÄ±n sayÄ±lmasÄ±nÄ± saÄŸlayan deÄŸerler.
+    /// Satılan miktarın sayılmasını sağlayan değerler.
     /// </summary>
     [Serializable]
     public enum PLUCountTypeEnum

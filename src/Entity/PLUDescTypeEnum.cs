@@ -3,8 +3,8 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// Ã–zel iÅŸaretlemelerin hangi aÃ§Ä±klama satÄ±rÄ±na sahip olduÄŸunu 
-    /// gÃ¶steren deÄŸerlerdir.
+    /// Özel işaretlemelerin hangi açıklama satırına sahip olduğunu 
+    /// gösteren değerlerdir.
     /// </summary>
     [Serializable]
     public enum PLUDescTypeEnum

@@ -3,7 +3,7 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// Etiket sahipliÄŸi belirten deÄŸerler
+    /// Etiket sahipliği belirten değerler
     /// </summary>
     [Serializable]
     public enum PLULabelEnum

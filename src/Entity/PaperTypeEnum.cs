@@ -3,7 +3,7 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// KullanÄ±lacak kaÄŸÄ±t tipini gÃ¶steren deÄŸerler
+    /// Kullanılacak kağıt tipini gösteren değerler
     /// </summary>
     [Serializable]
     public enum PaperTypeEnum

@@ -3,8 +3,8 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// Raporlanacak olan PLU.ini datasÄ±nÄ±n geÃ§ici ya da devamlÄ± olduÄŸunu 
-    /// belirtmek iÃ§in kullanÄ±lÄ±r.
+    /// Raporlanacak olan PLU.ini datasının geçici ya da devamlı olduğunu 
+    /// belirtmek için kullanılır.
     /// </summary>
     [Serializable]
     public enum PluReportPartEnum

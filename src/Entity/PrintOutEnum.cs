@@ -3,7 +3,7 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// OlasÄ± yazÄ±cÄ± iÅŸaretlemesi deÄŸerleri
+    /// Olası yazıcı işaretlemesi değerleri
     /// </summary>
     [Serializable]
     public enum PrintOutEnum

@@ -3,7 +3,7 @@ using System;
 namespace LanteRio.Entity
 {
     /// <summary>
-    /// Promosyon nin etkileyen koÅŸul ile tipini belirten deÄŸerler.
+    /// Promosyon nin etkileyen koşul ile tipini belirten değerler.
     /// </summary>
     [Serializable]
     public enum PromPartEnum
