@@ -25,7 +25,7 @@ namespace LanteRio.DataExport
                     File.Delete(ExportFileName);
                 XmlSerializer ser = new XmlSerializer(typeof(MT_CMD_ALL));
 
-                if (!Directory.Exists(Path.GetDirectoryName(ExportFileName)))
+                if (!string.IsNullOrEmpty(Path.GetDirectoryName(ExportFileName)) && !Directory.Exists(Path.GetDirectoryName(ExportFileName)))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(ExportFileName));
                 }
@@ -58,7 +58,7 @@ namespace LanteRio.DataExport
                     File.Delete(ExportFileName);
 
                 XmlSerializer ser = new XmlSerializer(typeof(MT_SCALE_ALL));
-                if (!Directory.Exists(Path.GetDirectoryName(ExportFileName)))
+                if (!string.IsNullOrEmpty(Path.GetDirectoryName(ExportFileName)) && !Directory.Exists(Path.GetDirectoryName(ExportFileName)))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(ExportFileName));
                 }
@@ -90,7 +90,7 @@ namespace LanteRio.DataExport
                     File.Delete(ExportFileName);
 
                 XmlSerializer ser = new XmlSerializer(typeof(MT_TASK_ALL));
-                if (!Directory.Exists(Path.GetDirectoryName(ExportFileName)))
+                if (!string.IsNullOrEmpty(Path.GetDirectoryName(ExportFileName)) && !Directory.Exists(Path.GetDirectoryName(ExportFileName)))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(ExportFileName));
                 }

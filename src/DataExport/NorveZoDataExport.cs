@@ -25,7 +25,7 @@ namespace LanteRio.DataExport
                     return ret;
                 }
                 XmlSerializer ser = new XmlSerializer(StdData.GetType());
-                if (!Directory.Exists(Path.GetDirectoryName(ExportFileName)))
+                if (!string.IsNullOrEmpty(Path.GetDirectoryName(ExportFileName)) && !Directory.Exists(Path.GetDirectoryName(ExportFileName)))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(ExportFileName));
                 }

@@ -22,6 +22,26 @@ namespace LanteRio.Tests
         }
 
         [Fact]
+        public void ExportsWriteABareFileNameIntoTheCurrentFolder()
+        {
+            Directory.CreateDirectory(Folder);
+            string current = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Folder);
+            try
+            {
+                Assert.Equal(0, MTCommonDataExport.CommandDataExport("MT_CMD_ALL.xml", new NorveZoCommand[0]));
+                Assert.Equal(0, MTCommonDataExport.ScaleInfoExport("MT_SCALE_ALL.xml", new NorveZoScaleInfo[0]));
+                Assert.Equal(0, MTCommonDataExport.TaskExport("MT_TASK_ALL.xml", new NorveZoTask[0]));
+                Assert.Equal(0, NorveZoDataExport.Export("A001", "MT_CMD_A001.xml", new MT_CMD_Data<MT_CMD_A001>()));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(current);
+            }
+            Assert.Equal(4, Directory.GetFiles(Folder).Length);
+        }
+
+        [Fact]
         public void CommandImportFallsBackToTheBareArrayLayout()
         {
             Directory.CreateDirectory(Folder);
