@@ -10,11 +10,13 @@ namespace LanteRio
     {
         public static Encoding GetType(string filename)
         {
-            FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
-            Encoding r = GetType(fs);
-            fs.Close();
-            fs.Dispose();
-            return r;
+            using (FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read))
+            {
+                Encoding r = GetType(fs);
+                fs.Close();
+                fs.Dispose();
+                return r;
+            }
         }
 
         public static Encoding GetType(FileStream fs)
@@ -25,15 +27,15 @@ namespace LanteRio
             int i;
             int.TryParse(fs.Length.ToString(), out i);
             byte[] ss = r.ReadBytes(i);
-            if (IsUTF8Bytes(ss) || (ss[0] == 0xEF && ss[1] == 0xBB && ss[2] == 0xBF))
+            if (IsUTF8Bytes(ss) || (ss.Length >= 3 && ss[0] == 0xEF && ss[1] == 0xBB && ss[2] == 0xBF))
             {
                 reVal = Encoding.UTF8;
             }
-            else if (ss[0] == 0xFE && ss[1] == 0xFF)
+            else if (ss.Length >= 2 && ss[0] == 0xFE && ss[1] == 0xFF)
             {
                 reVal = Encoding.BigEndianUnicode;
             }
-            else if (ss[0] == 0xFF && ss[1] == 0xFE)
+            else if (ss.Length >= 2 && ss[0] == 0xFF && ss[1] == 0xFE)
             {
                 reVal = Encoding.Unicode;
             }

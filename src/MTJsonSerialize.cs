@@ -100,13 +100,15 @@ namespace LanteRio
             DataContractJsonSerializer deserializer = new DataContractJsonSerializer(typeof(T));
 
             Encoding filecode = EncodingType.GetType(fileName);
-            StreamReader reader = new StreamReader(fileName, filecode);
-            using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(reader.ReadToEnd())))
+            using (StreamReader reader = new StreamReader(fileName, filecode))
             {
-                obj = (T)deserializer.ReadObject(stream);
+                using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(reader.ReadToEnd())))
+                {
+                    obj = (T)deserializer.ReadObject(stream);
+                }
+                reader.Close();
+                reader.Dispose();
             }
-            reader.Close();
-            reader.Dispose();
             return obj;
         }
 

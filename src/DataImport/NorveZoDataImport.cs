@@ -26,11 +26,13 @@ namespace LanteRio.DataImport
             }
             object dataObject = null;
             XmlSerializer Serializer = new XmlSerializer(type);
-            XmlTextReader xReader = new XmlTextReader(DataFileName);
-            xReader.Normalization = false;
-            xReader.XmlResolver = null;
-            dataObject = Serializer.Deserialize(xReader);
-            xReader.Close();
+            using (XmlTextReader xReader = new XmlTextReader(DataFileName))
+            {
+                xReader.Normalization = false;
+                xReader.XmlResolver = null;
+                dataObject = Serializer.Deserialize(xReader);
+                xReader.Close();
+            }
             return dataObject;
         }
     }

@@ -30,7 +30,7 @@ namespace LanteRio.Tests
         }
 
         [Fact]
-        public void Utf16FilesWithAMarkAreDetectedWhateverTheirFirstCharacter()
+        public void Utf16FilesWithAMarkAreDetectedWhateverTheirFirstCharacterAndAShortFileFallsBackToTheDefault()
         {
             Directory.CreateDirectory(Folder);
             string little = Path.Combine(Folder, "le.xml");
@@ -40,6 +40,10 @@ namespace LanteRio.Tests
 
             Assert.Equal(Encoding.Unicode, EncodingType.GetType(little));
             Assert.Equal(Encoding.BigEndianUnicode, EncodingType.GetType(big));
+
+            string oneByte = Path.Combine(Folder, "one.txt");
+            File.WriteAllBytes(oneByte, new byte[] { 0xFF });
+            Assert.Equal(Encoding.Default, EncodingType.GetType(oneByte));
         }
     }
 }

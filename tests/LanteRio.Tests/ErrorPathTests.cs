@@ -22,6 +22,20 @@ namespace LanteRio.Tests
         }
 
         [Fact]
+        public void ReadersLeaveAMalformedFileFreeAfterThrowing()
+        {
+            Directory.CreateDirectory(Folder);
+            string file = Path.Combine(Folder, "bad.txt");
+            File.WriteAllText(file, "not data");
+
+            Assert.ThrowsAny<System.Exception>(() => NorveZoDataImport.DataImport("A001", file, typeof(MT_CMD_Data<MT_CMD_A001>)));
+            Assert.ThrowsAny<System.Exception>(() => MTCommonDataInputJson.CommandInput(file));
+            using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+            }
+        }
+
+        [Fact]
         public void WritersReturnMinusOneForNullData()
         {
             string file = Path.Combine(Folder, "out.xml");
