@@ -14,7 +14,6 @@ namespace LanteRio
             {
                 Encoding r = GetType(fs);
                 fs.Close();
-                fs.Dispose();
                 return r;
             }
         }

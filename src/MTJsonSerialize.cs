@@ -107,7 +107,6 @@ namespace LanteRio
                     obj = (T)deserializer.ReadObject(stream);
                 }
                 reader.Close();
-                reader.Dispose();
             }
             return obj;
         }
